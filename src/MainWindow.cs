@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Windows;
 using System.Windows.Controls;
@@ -12,13 +13,20 @@ namespace JustWPF
 
         }
 
-        private void Justbutton_Click(object sender, RoutedEventArgs e)
+        private async void Justbutton_Click(object sender, RoutedEventArgs e)
         {
            using (WebClient wc = new WebClient())
            {
-                // This call blocks the UI thread until the whole page arrives, and a network
-                // failure throws a WebException.
-                var d = wc.DownloadString("https://pages.example/justsite/");
+                wc.DownloadProgressChanged += wc_DownProgress;
+                string d;
+                try
+                {
+                    d = await wc.DownloadStringTaskAsync(Environment.GetEnvironmentVariable("JUSTSITE_URL") ?? "https://pages.example/justsite/");
+                }
+                catch (WebException ex)
+                {
+                    d = ex.Message;
+                }
                 justtext.Text = d;
            }
         }
